@@ -7,7 +7,6 @@ using System.Resources;
 using Ice;
 using Ice.Lib;
 using Ice.Lib.Framework;
-using Ice.Lib.ExtendedProps;
 using Ice.Lib.Searches;
 using Ice.Lib.Report;
 using Ice.UI.FormFunctions;

@@ -9,14 +9,9 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinToolbars;
 
 using Ice;
-using Ice.Constants;
-using Ice.Functions;
 using Ice.Lib.Framework;
-using Ice.Lib.ExceptionManager;
 using Ice.Lib.Searches;
-using Ice.Bpm;
 using Ice.Core;
-using Ice.BO;
 using Ice.Lib;
 
 using Ice.UI;

@@ -1,7 +1,5 @@
 using Ice.Lib.Framework;
-using Ice.Lib.Customization;
 using Ice.Core;
-using Ice.BO;
 using Ice.UI.FormFunctions;
 using Ice.Lib;
 using Erp.UI;

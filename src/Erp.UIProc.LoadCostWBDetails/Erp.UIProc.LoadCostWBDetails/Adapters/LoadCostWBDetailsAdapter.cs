@@ -2,11 +2,7 @@ using System;
 using Ice.Lib.Framework;
 using Ice.Lib;
 using Ice.Core;
-using Ice.BO;
 using Ice.Lib.Searches;
-using Ice.Lib.ExtendedProps;
-using Ice.Contracts;
-using Ice.Proxy.BO;
 using System.Data;
 using Erp.BO;
 
