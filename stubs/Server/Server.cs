@@ -28,6 +28,10 @@ namespace Erp.Proxy
                 ds.Tables.Add(Schema.Define(new DataTable("RunDirect"), Schema.LoadCostWBDetails));
                 using (var stream = typeof(CompanyData).Assembly.GetManifestResourceStream("CompanyData.xml"))
                     ds.ReadXml(stream, XmlReadMode.IgnoreSchema);
+                foreach (DataTable table in ds.Tables)
+                    foreach (DataRow row in table.Rows)
+                        foreach (DataColumn column in table.Columns)
+                            if (row.IsNull(column) && column.DefaultValue != DBNull.Value) row[column] = column.DefaultValue;
                 return data = ds;
             }
         }

@@ -328,6 +328,7 @@ namespace Erp.UI.Proc.LoadCostWBDetails
         protected override void adapterGetParamsFromAgent(string agentID, Int64 angetSchedNum, int agentTaskNum)
         {
             adapter.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
+            loadParms();
         }
 
         protected override void adapterClearDataSets()
