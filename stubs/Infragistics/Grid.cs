@@ -70,7 +70,8 @@ namespace Infragistics.Win.UltraWinGrid
             AllowUserToAddRows = false;
             AllowUserToDeleteRows = false;
             SelectionMode = DataGridViewSelectionMode.RowHeaderSelect;
-            LinkLabel addRow = new LinkLabel { Text = "Click here to add a new row", Dock = DockStyle.Bottom, Height = 18 };
+            // the add row: a link in the grid's top left corner
+            LinkLabel addRow = new LinkLabel { Text = "Add", Bounds = new System.Drawing.Rectangle(2, 2, RowHeadersWidth - 4, ColumnHeadersHeight - 4) };
             addRow.Click += (s, e) => AddNewRow();
             Controls.Add(addRow);
         }
@@ -97,6 +98,16 @@ namespace Infragistics.Win.UltraWinGrid
             foreach (DataGridViewRow row in SelectedRows.Cast<DataGridViewRow>().ToList())
                 ((DataRowView)row.DataBoundItem).Delete();
             AfterRowsDeleted?.Invoke(this, EventArgs.Empty);
+        }
+
+        protected override void OnVisibleChanged(EventArgs e)
+        {
+            base.OnVisibleChanged(e);
+            // rows bound while the grid was hidden show only once it is bound again
+            object dataSource = DataSource;
+            if (!Visible || dataSource == null) return;
+            DataSource = null;
+            DataSource = dataSource;
         }
 
         protected override void OnDataBindingComplete(DataGridViewBindingCompleteEventArgs e)
