@@ -43,9 +43,14 @@ namespace LoadCostWBDetails.Tests
             return (T)owner.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(owner);
         }
 
+        public ToolStripItem Tool(string toolKey)
+        {
+            return Descendants(Form).OfType<ToolStrip>().SelectMany(s => Items(s.Items)).First(i => i.Name == toolKey);
+        }
+
         public void Click(string toolKey)
         {
-            Descendants(Form).OfType<ToolStrip>().SelectMany(s => Items(s.Items)).First(i => i.Name == toolKey).PerformClick();
+            Tool(toolKey).PerformClick();
         }
 
         /// <summary>Brings a filter sheet to the front: "part", "productGroup" or "partClass".</summary>

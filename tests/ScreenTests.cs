@@ -21,6 +21,7 @@ namespace LoadCostWBDetails.Tests
                 Assert.Equal("All Selected", screen.Detail.txtProdGroup.Text);
                 Assert.Equal("All Selected", screen.Detail.txtPartClass.Text);
                 Assert.Empty(screen.Messages);
+                Assert.Equal(new[] { false, true, true }, new[] { "PrintTool", "ClearTool", "ProcessTool" }.Select(k => screen.Tool(k).Available));
             }
         }
 

@@ -79,22 +79,12 @@ namespace Ice.Lib.Framework
 
     public class EpiNotifyArgs : EventArgs
     {
-        public EpiNotifyArgs(object sender, int row, EpiTransaction.NotifyType notifyType)
-        {
-            Sender = sender;
-            Row = row;
-            NotifyType = notifyType;
-        }
+        public EpiNotifyArgs(object sender, int row, EpiTransaction.NotifyType notifyType) { Row = row; }
 
-        public EpiNotifyArgs(object sender, int row, int column) : this(sender, row, EpiTransaction.NotifyType.Initialize)
-        {
-            Column = column;
-        }
+        public EpiNotifyArgs(object sender, int row, int column) { Row = row; }
 
-        public object Sender { get; }
+        /// <summary>The row the view moves to (none when below 0).</summary>
         public int Row { get; }
-        public int Column { get; }
-        public EpiTransaction.NotifyType NotifyType { get; }
     }
 
     public delegate void EpiViewNotification(EpiDataView view, EpiNotifyArgs args);
@@ -104,30 +94,15 @@ namespace Ice.Lib.Framework
 
     public class RuleAction
     {
-        public string Binding { get; private set; }
-        public SettingStyle Style { get; private set; }
-
-        public static RuleAction AddControlSettings(EpiTransaction trans, string binding, SettingStyle style)
-        {
-            return new RuleAction { Binding = binding, Style = style };
-        }
+        public static RuleAction AddControlSettings(EpiTransaction trans, string binding, SettingStyle style) { return new RuleAction(); }
     }
 
+    /// <summary>A rule on a view's row; this screen has no control that its actions set.</summary>
     public class RowRule
     {
-        public RowRule(string column, RuleCondition condition, object value)
-        {
-            Column = column;
-            Condition = condition;
-            Value = value;
-        }
+        public RowRule(string column, RuleCondition condition, object value) { }
 
-        public string Column { get; }
-        public RuleCondition Condition { get; }
-        public object Value { get; }
-        public List<RuleAction> Actions { get; } = new List<RuleAction>();
-
-        public void AddAction(RuleAction action) { Actions.Add(action); }
+        public void AddAction(RuleAction action) { }
     }
 
     /// <summary>A named view on a table with a current row; Notify refreshes what is bound to it.</summary>
@@ -138,7 +113,6 @@ namespace Ice.Lib.Framework
         public DataView dataView;
         public string ViewName { get; set; }
         public int Column { get; set; }
-        public List<RowRule> Rules { get; } = new List<RowRule>();
 
         public event EpiViewNotification EpiViewNotification;
         internal event Action Refreshed;
@@ -151,7 +125,7 @@ namespace Ice.Lib.Framework
 
         public bool HasRow { get { return Row >= 0; } }
 
-        public void AddRowRule(RowRule rule) { Rules.Add(rule); }
+        public void AddRowRule(RowRule rule) { }
 
         public void Notify(EpiNotifyArgs args)
         {
@@ -178,7 +152,6 @@ namespace Ice.Lib.Framework
         public object Session { get { return (sender as ILaunch)?.Session; } }
         public string Name { get; set; }
         public EpiDataView LastView { get; set; }
-        public TransactionEvent CurrentEvent { get; private set; }
         public UltraStatusPanel StatusPanel { get; set; }
 
         public virtual void TransactionLoad() { }
@@ -214,7 +187,7 @@ namespace Ice.Lib.Framework
             transChangeData = false;
         }
 
-        public void SetCurrentEvent(TransactionEvent transactionEvent) { CurrentEvent = transactionEvent; }
+        public void SetCurrentEvent(TransactionEvent transactionEvent) { }
 
         /// <summary>Shows a text in the status panel until the returned object is disposed.</summary>
         public IDisposable PushDisposableStatusText(string text, bool showWaitCursor)

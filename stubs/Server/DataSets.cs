@@ -34,7 +34,6 @@ namespace Erp.Proxy
 
     public class TypedTable : DataTable
     {
-        public TypedTable() { }
         public TypedTable(string name) : base(name) { }
         public int Count { get { return Rows.Count; } }
     }
