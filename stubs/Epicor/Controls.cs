@@ -227,10 +227,7 @@ namespace Ice.Lib.Framework
             base.OnDataBindingComplete(e);
             if (view == null) return;
             foreach (DataGridViewColumn column in Columns)
-            {
-                object readOnly = view.dataView.Table.Columns[column.DataPropertyName]?.ExtendedProperties["ReadOnly"];
-                column.ReadOnly = readOnly != null && Convert.ToBoolean(readOnly);
-            }
+                column.ReadOnly = EpiBinder.IsReadOnly(view.dataView.Table.Columns[column.DataPropertyName]);
         }
     }
 }

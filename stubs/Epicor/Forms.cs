@@ -32,13 +32,13 @@ namespace Ice.Lib.Framework
         public string Column { get; }
         public DataRow Row { get { return View.HasRow ? View.dataView[View.Row].Row : null; } }
 
-        public bool ColumnReadOnly
+        public bool ColumnReadOnly { get { return IsReadOnly(View.dataView.Table.Columns[Column]); } }
+
+        /// <summary>Whether the column's ReadOnly extended property is set.</summary>
+        public static bool IsReadOnly(DataColumn column)
         {
-            get
-            {
-                object readOnly = View.dataView.Table.Columns[Column].ExtendedProperties["ReadOnly"];
-                return readOnly != null && Convert.ToBoolean(readOnly);
-            }
+            object readOnly = column?.ExtendedProperties["ReadOnly"];
+            return readOnly != null && Convert.ToBoolean(readOnly);
         }
 
         /// <summary>Binds the control; refresh shows a value of the column in it.</summary>
