@@ -144,6 +144,8 @@ namespace LoadCostWBDetails.Tests
                 Assert.Empty(screen.Messages);
                 Assert.Equal("fifo-month-end.log", screen.Detail.txtLogFilename.Text);
                 Assert.True(Screen.Field<EpiRadioButton>(screen.Detail, "radLoadCostFIFO").Checked);
+                Assert.Equal(new[] { "BOLT-10", "WIRE-2" }, screen.Grid.Rows.Cast<System.Windows.Forms.DataGridViewRow>().Select(r => r.Cells["PartNum"].Value.ToString()).OrderBy(p => p));
+                Assert.Equal("Some Selected", screen.Detail.txtPart.Text);
             }
         }
 

@@ -683,6 +683,7 @@ namespace Erp.UI.Proc.LoadCostWBDetails
         protected override void adapterGetParamTaskDef()
         {
             adapter.GetParamTaskDef();
+            loadParms();
         }
         protected override void adapterSaveProcessTask()
         {
