@@ -7,15 +7,16 @@ namespace LoadCostWBDetails.Tests
     public class AdapterTests
     {
         [Fact]
-        public void AgentParameters_AreMergedOnlyOverALoadedRow()
+        public void AgentParameters_ReplaceTheAdapterData_NewOrLoaded()
         {
             LoadCostWBDetailsAdapter adapter = new LoadCostWBDetailsAdapter(LoadCostWBDetails.Example.Program.CreateLaunch());
             adapter.BOConnect();
             adapter.GetParamsFromAgent("SystemTaskAgent", 1, 101);
-            Assert.Equal(0, adapter.ReportData.LoadCostWBDetails.Count);
+            Assert.Equal("MOTOR-5~PUMP-100", adapter.ReportData.LoadCostWBDetails.Rows[0]["PartList"]);
 
             adapter.GetNewParameters();
             adapter.GetParamsFromAgent("SystemTaskAgent", 1, 101);
+            Assert.Equal(1, adapter.ReportData.LoadCostWBDetails.Count);
             Assert.Equal("MOTOR-5~PUMP-100", adapter.ReportData.LoadCostWBDetails.Rows[0]["PartList"]);
         }
 

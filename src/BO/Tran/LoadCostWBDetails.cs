@@ -141,7 +141,7 @@ namespace Erp.UI.Proc.LoadCostWBDetails
         {
             // add rule to set schedule fields
             RowRule rule2 = new RowRule("AgentSchedNum", RuleCondition.Equals, 0);
-            rule2.AddAction(RuleAction.AddControlSettings(this, "ReportParam.RecurringTask", SettingStyle.Activate));
+            rule2.AddAction(RuleAction.AddControlSettings(this, "ReportParam.RecurringTask", SettingStyle.Disabled));
             ReportParmsView.AddRowRule(rule2);
 
             rule2 = new RowRule("AgentTaskNum", RuleCondition.GreaterThan, 0);
@@ -687,8 +687,11 @@ namespace Erp.UI.Proc.LoadCostWBDetails
         }
         protected override void adapterSaveProcessTask()
         {
-            this.preSubmit();
-            adapter.SaveProcessTask();
+            string s = preSubmit();
+            if (s.Length == 0)
+                adapter.SaveProcessTask();
+            else
+                EpiMessageBox.Show(s);
         }
         #endregion
 

@@ -671,8 +671,10 @@ namespace Erp.UI.Proc.LoadCostWBDetails
                     if (panelKey == "part")
                         trans.GetNewPartList();
                 }
-                catch
-                { }
+                catch (Exception ex)
+                {
+                    ExceptionBox.Show(ex);
+                }
             }
 
             //Update Form Components on Toolbar Save
@@ -873,7 +875,7 @@ namespace Erp.UI.Proc.LoadCostWBDetails
             {
                 // open a browse dialog
                 FileDialog fd = new SaveFileDialog();
-                fd.InitialDirectory = "Desktop";
+                fd.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Desktop);
                 fd.Title = "Synchronization Log File";
                 fd.AddExtension = true;
                 fd.RestoreDirectory = true;
@@ -885,6 +887,7 @@ namespace Erp.UI.Proc.LoadCostWBDetails
                 {
                     this.mainPanel1.detailPanel1.txtLogFilename.Text = fd.FileName;
                 }
+                fd.Dispose();
             }
 
 

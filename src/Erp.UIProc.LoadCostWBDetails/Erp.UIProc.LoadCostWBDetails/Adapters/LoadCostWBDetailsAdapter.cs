@@ -91,7 +91,7 @@ namespace Erp.Adapters
 			try
 			{
 				temp = procBO.GetParamsFromAgent(agentID, angetSchedNum, agentTaskNum);
-				if (procData.LoadCostWBDetails.Count > 0)
+				if (temp.LoadCostWBDetails.Count > 0)
 				{
 					procData.Clear();
 					procData.Merge(temp, false, MissingSchemaAction.Ignore);
