@@ -777,7 +777,10 @@ namespace Erp.UI.Proc.LoadCostWBDetails
                 {
                     trans.GetNewParameters();
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    ExceptionBox.Show(ex);
+                }
             }
 
 
